@@ -28,15 +28,5 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             }
 
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            // Components are released only when disposing; base cleanup runs on every call.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

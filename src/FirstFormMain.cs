@@ -206,7 +206,6 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         private int location = 0;
         private int locationNumber = -50;
         private int setBtnNumber = 0;
-        private IContainer components = null;
 
         public FirstFormMain()
         {
