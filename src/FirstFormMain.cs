@@ -450,7 +450,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                         settings.PortOpened = false;
                         serial_port_Check.deviceClose();
                     }
-                } while ((ports[portCount] != strName) && (portCount != ports.GetUpperBound(0)));
+                } while ((ports[portCount] != strName) && (portCount != 0));
             }
             if (connected == 0)
                 St.WorkingName = "Bağlantı Kurulamadı Tekrar Deneniyor.";
