@@ -13,6 +13,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
 
         private void btnSetIpDhcpSolo_Click(object sender, EventArgs e)
         {
+            // The form is copied into St first, as the save-all button and the grid do, so the
+            // typed address is sent and DHCP holds the combo's index.
+            setDataStWifi();
             // A DHCP value of 0 selects automatic addressing; any other value selects fixed
             // addressing.
             if (StClass.St.DHCP == 0)
