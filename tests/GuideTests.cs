@@ -64,7 +64,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
         [Theory]
         [InlineData("btnSelectDeviceEthernet_Click", "pnlSelectEthernet")]
         [InlineData("btnSelectDeviceWifi_Click", "pnlSelectWifi")]
-        public void Connecting_finds_the_device_among_the_ports_and_opens_the_models_page(string choose, string page)
+        public async Task Connecting_finds_the_device_among_the_ports_and_opens_the_models_page(string choose, string page)
         {
             string[] ports = SerialPort.GetPortNames();
             Assert.Contains(Stand.DevicePort, ports);
@@ -80,7 +80,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             Stand.Wait(() => visible(form, page));
             Assert.Equal(Color.DarkGreen, stand.Ui(() => Stand.Get<Control>(form, "lblLayoutMessage").ForeColor));
             Assert.Contains("$S<0A>", stand.Frames(mark));
-            Stand.Get<Task>(form, "connect_Check_Task").Wait();
+            await Stand.Get<Task>(form, "connect_Check_Task");
             stand.Ui(form.Close);
         }
 
