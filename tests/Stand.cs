@@ -18,17 +18,17 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
     /// <summary>
     /// What every test runs against: the device stand-in on /dev/ttyUSB0, another serial device
     /// on /dev/ttyUSB1 that answers ERROR to every line, and the program started by its own Main
-    /// on a UI thread. Modal windows are answered on that thread: their text is kept in Dialogs,
+    /// on a UI thread. Modal windows are answered on that thread: their text is kept,
     /// a prompt gets Answer typed in, and each is closed with its default button.
     /// </summary>
     public sealed class Stand : IDisposable
     {
         public const string DevicePort = "/dev/ttyUSB0", OtherPort = "/dev/ttyUSB1";
         public static readonly string[] Networks = { "HomeNet", "Cafe Wifi", "Çarşı" };
-        public readonly List<string> Dialogs = new List<string>();
         public string Answer = "";
         public FirstFormMain Window { get; }
         readonly List<string> log = new List<string>();
+        readonly List<string> dialogs = new List<string>();
         readonly List<Process> processes = new List<Process>();
         FirstFormMain pages;
 
@@ -46,10 +46,10 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             ui.Start();
             Wait(() => Application.OpenForms.Count > 0 && Application.OpenForms[0].IsHandleCreated);
             Window = (FirstFormMain)Application.OpenForms[0];
-            // The program has one window; here the page form alone takes St's flags in its timer.
-            Ui(() => Get<System.Windows.Forms.Timer>(Window, "TimerLayout").Stop());
             Ui(() =>
             {
+                // The program has one window; here the page form alone takes St's flags in its timer.
+                Get<System.Windows.Forms.Timer>(Window, "TimerLayout").Stop();
                 System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
                 answer.Tick += answerDialogs;
                 answer.Start();
@@ -71,8 +71,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             {
                 // Mono's MessageBox draws its text itself; St's windows show it in labels.
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                lock (Dialogs)
-                    Dialogs.Add(text != null ? (string)text.GetValue(dialog) : string.Join(" ", dialog.Controls.OfType<Label>().Select(l => l.Text)));
+                lock (dialogs)
+                    dialogs.Add(text != null ? (string)text.GetValue(dialog) : string.Join(" ", dialog.Controls.OfType<Label>().Select(l => l.Text)));
                 foreach (TextBox box in dialog.Controls.OfType<TextBox>())
                     box.Text = Answer;
                 if (dialog.AcceptButton != null)
@@ -158,13 +158,13 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
 
         public int DialogMark
         {
-            get { lock (Dialogs) return Dialogs.Count; }
+            get { lock (dialogs) return dialogs.Count; }
         }
 
         public string[] DialogsSince(int mark)
         {
-            lock (Dialogs)
-                return Dialogs.Skip(mark).ToArray();
+            lock (dialogs)
+                return dialogs.Skip(mark).ToArray();
         }
 
         public static void Wait(Func<bool> done, int seconds = 30)
