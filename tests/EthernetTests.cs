@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using VelnoRo.Customer.WinCloggerEthWifi.FirstForm;
-using VelnoRo.Customer.WinCloggerEthWifi.Properties;
 using VelnoRo.Customer.WinCloggerEthWifi.StClass;
 using Xunit;
 
@@ -93,17 +92,13 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
         {
             try
             {
-                Settings.Default.PortName = Stand.OtherPort;
-                new serialPort().deviceClose();
-                stand.Click(form, "TimerGetEth_Tick");
+                stand.OnPort(Stand.OtherPort, () => stand.Click(form, "TimerGetEth_Tick"));
                 Assert.Equal("Eth Data Alınırken Hata Oluştu Tekrar Deneniyor.", St.WorkingName);
                 Assert.True(stand.Ui(() => Stand.Get<Timer>(form, "TimerGetEth").Enabled));
             }
             finally
             {
                 stand.Ui(() => Stand.Get<Timer>(form, "TimerGetEth").Stop());
-                Settings.Default.PortName = Stand.DevicePort;
-                new serialPort().deviceClose();
             }
         }
     }

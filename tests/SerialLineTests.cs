@@ -1,5 +1,4 @@
 using System.Text;
-using VelnoRo.Customer.WinCloggerEthWifi.Properties;
 using VelnoRo.Customer.WinCloggerEthWifi.StClass;
 using Xunit;
 
@@ -8,24 +7,16 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
     [Collection("stand")]
     public class SerialLineTests
     {
-        public SerialLineTests(Stand stand) { }
+        readonly Stand stand;
+
+        public SerialLineTests(Stand stand) => this.stand = stand;
 
         static byte[] frame(string text) => Encoding.UTF8.GetBytes(text);
 
         [Fact]
         public void The_line_answers_null_where_it_cannot_open_and_reads_each_reply_whole()
         {
-            try
-            {
-                Settings.Default.PortName = "/dev/ttyNONE";
-                new serialPort().deviceClose();
-                Assert.Null(new serialPort().deviceWriteRead(frame("$S\n"), 3));
-            }
-            finally
-            {
-                Settings.Default.PortName = Stand.DevicePort;
-                new serialPort().deviceClose();
-            }
+            stand.OnPort("/dev/ttyNONE", () => Assert.Null(new serialPort().deviceWriteRead(frame("$S\n"), 3)));
             Assert.Equal(152, new serialPort().deviceWriteRead(frame("$G#"), 3).Length);
             // The module answers a join in parts, with pauses longer than a quiet line.
             byte[] join = frame("$AT+CWJAP=\"HomeNet\",\"secret1\"\r\n*");

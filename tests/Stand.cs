@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using VelnoRo.Customer.WinCloggerEthWifi.FirstForm;
 using VelnoRo.Customer.WinCloggerEthWifi.Properties;
+using VelnoRo.Customer.WinCloggerEthWifi.StClass;
 using Xunit;
 
 namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
@@ -140,6 +141,22 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
         public void Select(FirstFormMain form, string combo, string item) => Ui(() => { Get<ComboBox>(form, combo).SelectedItem = item; });
 
         public string Selected(FirstFormMain form, string combo) => Ui(() => (string)Get<ComboBox>(form, combo).SelectedItem);
+
+        /// <summary>Runs the action with the program's serial line on another port, then puts it back.</summary>
+        public void OnPort(string port, Action action)
+        {
+            try
+            {
+                Settings.Default.PortName = port;
+                new serialPort().deviceClose();
+                action();
+            }
+            finally
+            {
+                Settings.Default.PortName = DevicePort;
+                new serialPort().deviceClose();
+            }
+        }
 
         /// <summary>Waits for the worker thread that the last save started.</summary>
         public void Join(FirstFormMain form) => Get<Thread>(form, "thread").Join();

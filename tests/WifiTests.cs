@@ -103,17 +103,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             Assert.Equal("a4:cf:12:34:56:78", mac());
 
             int dialogs = stand.DialogMark;
-            try
-            {
-                Properties.Settings.Default.PortName = Stand.OtherPort;
-                new serialPort().deviceClose();
-                stand.Click(form, "btnGetMacData_Click");
-            }
-            finally
-            {
-                Properties.Settings.Default.PortName = Stand.DevicePort;
-                new serialPort().deviceClose();
-            }
+            stand.OnPort(Stand.OtherPort, () => stand.Click(form, "btnGetMacData_Click"));
             Assert.Equal(new[] { "Mac Okunamadı. Tekrar Deneyin." }, stand.DialogsSince(dialogs));
         }
 
