@@ -195,8 +195,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
         public void Dispose()
         {
             Ui(() => Application.Exit());
+            // Stopped with SIGTERM, socat removes its links under /dev.
             foreach (Process process in processes)
-                process.Kill();
+                Process.Start("kill", process.Id.ToString()).WaitForExit();
         }
     }
 }
