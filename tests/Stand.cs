@@ -47,6 +47,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             ui.Start();
             Wait(() => Application.OpenForms.Count > 0 && Application.OpenForms[0].IsHandleCreated);
             Window = (FirstFormMain)Application.OpenForms[0];
+            // Load starts the timer that is stopped below; on a busy machine it runs after the handle.
+            Wait(() => Ui(() => Get<System.Windows.Forms.Timer>(Window, "TimerLayout").Enabled));
             Ui(() =>
             {
                 // The program has one window; here the page form alone takes St's flags in its timer.
