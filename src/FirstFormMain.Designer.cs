@@ -1380,7 +1380,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             this.metroSetLabel36.Style = MetroSet_UI.Design.Style.Light;
             this.metroSetLabel36.StyleManager = null;
             this.metroSetLabel36.TabIndex = 93;
-            this.metroSetLabel36.Text = "NetMask :";
+            this.metroSetLabel36.Text = "GateWay :";
             this.metroSetLabel36.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.metroSetLabel36.ThemeAuthor = "Narwin";
             this.metroSetLabel36.ThemeName = "MetroLite";
@@ -1408,7 +1408,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             this.metroSetLabel42.Style = MetroSet_UI.Design.Style.Light;
             this.metroSetLabel42.StyleManager = null;
             this.metroSetLabel42.TabIndex = 85;
-            this.metroSetLabel42.Text = "GateWay :";
+            this.metroSetLabel42.Text = "NetMask :";
             this.metroSetLabel42.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.metroSetLabel42.ThemeAuthor = "Narwin";
             this.metroSetLabel42.ThemeName = "MetroLite";

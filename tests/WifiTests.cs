@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using VelnoRo.Customer.WinCloggerEthWifi.FirstForm;
@@ -116,6 +117,13 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             Stand.Wait(() => stand.Address(form, "txtWifiIp_{0}") == "192.0.2.50");
             Assert.Equal("192.0.2.1", stand.Address(form, "txtWifiGtw_{0}"));
             Assert.Equal("255.255.255.0", stand.Address(form, "txtWifiMask_{0}"));
+            // The label that stands nearest left of a row's first box.
+            string label(string box) => stand.Ui(() =>
+            {
+                Control first = Stand.Get<Control>(form, box);
+                return first.Parent.Controls.Cast<Control>().Where(c => c.Right <= first.Left && Math.Abs(c.Top - first.Top) < 10).OrderBy(c => c.Right).Last().Text;
+            });
+            Assert.Equal(new[] { "GateWay :", "NetMask :" }, new[] { label("txtWifiGtw_1"), label("txtWifiMask_1") });
         }
 
         [Fact]
