@@ -444,16 +444,18 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                     }
                     else
                     {
-                        // Clearing ConnectStarted on a failed probe is what lets a later step-3
-                        // tick start another attempt, including after all ten passes fail.
-                        St.ConnectStarted = 0x00;
                         settings.PortOpened = false;
                         serial_port_Check.deviceClose();
                     }
                 } while ((ports[portCount] != strName) && (portCount != 0));
             }
             if (connected == 0)
+            {
                 St.WorkingName = "Bağlantı Kurulamadı Tekrar Deneniyor.";
+                // Cleared only once the whole check has failed, so that a later step-3 tick
+                // starts the next attempt and never a second check beside this one.
+                St.ConnectStarted = 0x00;
+            }
         }
         /// <summary>
         /// Attached to ConnectTimer.Tick in Load. Until ConnectOK is set, it only refreshes the
@@ -574,7 +576,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                 btnConnNext.Visible = false;
                 picConnLoading.Visible = true;
                 // Set before the task starts so that repeated one-second ticks at step 3 do not
-                // launch a second check while this flag stays 0x01.
+                // launch a second check while this flag stays 0x01; a failed check clears it.
                 if (St.ConnectStarted == 0x00)
                 {
                     St.ConnectStarted = 0x01;

@@ -79,8 +79,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
                 stand.Click(form, "btnConnNext_Click");
             Stand.Wait(() => visible(form, page));
             Assert.Equal(Color.DarkGreen, stand.Ui(() => Stand.Get<Control>(form, "lblLayoutMessage").ForeColor));
-            Assert.Contains("$S<0A>", stand.Frames(mark));
+            // A probe that failed on another port starts no second check beside the first.
             await Stand.Get<Task>(form, "connect_Check_Task");
+            Assert.Equal("$S<0A>", Assert.Single(stand.Frames(mark), f => f.Contains("$S<0A>")));
             stand.Ui(form.Close);
         }
 
