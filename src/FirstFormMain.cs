@@ -415,6 +415,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
 
                 ports = SerialPort.GetPortNames();
                 portCount = ports.Length;
+                // With no port listed this pass has nothing to probe.
+                if (portCount == 0)
+                    continue;
                 do
                 {
                     portCount--;

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using VelnoRo.Customer.WinCloggerEthWifi.FirstForm;
@@ -83,6 +85,41 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             await Stand.Get<Task>(form, "connect_Check_Task");
             Assert.Equal("$S<0A>", Assert.Single(stand.Frames(mark), f => f.Contains("$S<0A>")));
             stand.Ui(form.Close);
+        }
+
+        [DllImport("libc", SetLastError = true)]
+        static extern int unshare(int flags);
+
+        [DllImport("libc", SetLastError = true)]
+        static extern int mount(string source, string target, string type, ulong flags, IntPtr data);
+
+        [Fact]
+        public void With_no_serial_port_the_check_fails_so_that_the_next_tick_starts_it_again()
+        {
+            // As the step-3 tick leaves it when it starts the check.
+            St.ConnectStarted = 1;
+            Exception error = null;
+            Thread check = new Thread(() =>
+            {
+                try
+                {
+                    // This thread alone gets a mount namespace of its own, with an empty /dev.
+                    Assert.Equal(0, unshare(0x20000));
+                    Assert.Equal(0, mount("none", "/", null, 0x4000 | 0x40000, IntPtr.Zero));
+                    Assert.Equal(0, mount("none", "/dev", "tmpfs", 0, IntPtr.Zero));
+                    Assert.Empty(SerialPort.GetPortNames());
+                    stand.Window.Check_ConnectionControl();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            check.Start();
+            check.Join();
+            Assert.Null(error);
+            Assert.Equal("Bağlantı Kurulamadı Tekrar Deneniyor.", St.WorkingName);
+            Assert.Equal(0, St.ConnectStarted);
         }
 
         [Fact]
