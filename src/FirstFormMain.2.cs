@@ -213,7 +213,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             thread.Start();
         }
         /// <summary>
-        /// Runs on a worker thread. The local server frame is always sent before the IP frame, and
+        /// Runs on a worker thread. The local server step always runs before the IP step, and
         /// CloseBtn is cleared only after both.
         /// </summary>
         private void setAllEthSettings()
@@ -230,17 +230,20 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             byte[] buffer_baslik = new byte[1024];
             int[] ipadress = new int[4];
             int i = 0,write_timeout;
-            // Unlike the IP parts, the port is not inside the try, so non-numeric port text throws
-            // here.
-            int port = int.Parse(StClass.St.SrvPort);
-            // If a part fails to parse, it and all the parts after it stay 0 and are sent as 0.
+            int port;
+            // A port or IP part that is not a number fails this step with its error before
+            // anything is sent; the IP step still runs after it.
             try{
+                port = int.Parse(StClass.St.SrvPort);
                 ipadress[0] = int.Parse(StClass.St.SrvIp1);
                 ipadress[1] = int.Parse(StClass.St.SrvIp2);
                 ipadress[2] = int.Parse(StClass.St.SrvIp3);
                 ipadress[3] = int.Parse(StClass.St.SrvIp4);
 
-            }catch{ }
+            }catch{
+                MessageBox.Show("Ethernet LocalServer Hata Oluştu.");
+                return;
+            }
             int local = StClass.St.Local;
             byte[] bt = System.Text.Encoding.ASCII.GetBytes("www.sensorportal.example");
             // The frame is '$', 'L', the local flag, four IP bytes, the port high byte then low
@@ -289,29 +292,37 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             int[] ds = new int[4];
             int[] ds2 = new int[4];
             int i = 0;            
-            // Every field must parse as an integer, or int.Parse throws on the worker thread
-            // before anything is sent. The (byte) casts below keep only the low 8 bits, so 256 is
-            // sent as 0.
-            ip[0] = int.Parse(StClass.St.Ip1);
-            ip[1] = int.Parse(StClass.St.Ip2);
-            ip[2] = int.Parse(StClass.St.Ip3);
-            ip[3] = int.Parse(StClass.St.Ip4);
-            bc[0] = int.Parse(StClass.St.BrcIp1);
-            bc[1] = int.Parse(StClass.St.BrcIp2);
-            bc[2] = int.Parse(StClass.St.BrcIp3);
-            bc[3] = int.Parse(StClass.St.BrcIp4);
-            nm[0] = int.Parse(StClass.St.MaskIp1);
-            nm[1] = int.Parse(StClass.St.MaskIp2);
-            nm[2] = int.Parse(StClass.St.MaskIp3);
-            nm[3] = int.Parse(StClass.St.MaskIp4);
-            ds[0] = int.Parse(StClass.St.Dns1Ip1);
-            ds[1] = int.Parse(StClass.St.Dns1Ip2);
-            ds[2] = int.Parse(StClass.St.Dns1Ip3);
-            ds[3] = int.Parse(StClass.St.Dns1Ip4);
-            ds2[0] = int.Parse(StClass.St.Dns2Ip1);
-            ds2[1] = int.Parse(StClass.St.Dns2Ip2);
-            ds2[2] = int.Parse(StClass.St.Dns2Ip3);
-            ds2[3] = int.Parse(StClass.St.Dns2Ip4);
+            // Every field must parse as an integer; one that does not fails this step with its
+            // error before anything is sent. The (byte) casts below keep only the low 8 bits, so
+            // 256 is sent as 0.
+            try
+            {
+                ip[0] = int.Parse(StClass.St.Ip1);
+                ip[1] = int.Parse(StClass.St.Ip2);
+                ip[2] = int.Parse(StClass.St.Ip3);
+                ip[3] = int.Parse(StClass.St.Ip4);
+                bc[0] = int.Parse(StClass.St.BrcIp1);
+                bc[1] = int.Parse(StClass.St.BrcIp2);
+                bc[2] = int.Parse(StClass.St.BrcIp3);
+                bc[3] = int.Parse(StClass.St.BrcIp4);
+                nm[0] = int.Parse(StClass.St.MaskIp1);
+                nm[1] = int.Parse(StClass.St.MaskIp2);
+                nm[2] = int.Parse(StClass.St.MaskIp3);
+                nm[3] = int.Parse(StClass.St.MaskIp4);
+                ds[0] = int.Parse(StClass.St.Dns1Ip1);
+                ds[1] = int.Parse(StClass.St.Dns1Ip2);
+                ds[2] = int.Parse(StClass.St.Dns1Ip3);
+                ds[3] = int.Parse(StClass.St.Dns1Ip4);
+                ds2[0] = int.Parse(StClass.St.Dns2Ip1);
+                ds2[1] = int.Parse(StClass.St.Dns2Ip2);
+                ds2[2] = int.Parse(StClass.St.Dns2Ip3);
+                ds2[3] = int.Parse(StClass.St.Dns2Ip4);
+            }
+            catch
+            {
+                MessageBox.Show("Ethernet Static Ip Hata Oluştu");
+                return;
+            }
             int dhcp = StClass.St.DHCP;
             buffer_baslik[i++] = (byte)'$';
             buffer_baslik[i++] = (byte)ip[0];

@@ -67,6 +67,29 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
         }
 
         [Fact]
+        public void A_part_that_is_not_a_number_fails_its_own_step_with_its_error_and_is_not_sent()
+        {
+            stand.Click(form, "TimerGetEth_Tick");
+            stand.Type(form, "metroTextEthIp2", "O");
+            stand.Type(form, "metroTextBoxIP_4", "");
+            int mark = stand.Mark, dialogs = stand.DialogMark;
+            stand.Click(form, "btnSetEthDeviceData_Click");
+            stand.Join(form);
+            Assert.Equal(new[] { "Ethernet LocalServer Hata Oluştu.", "Ethernet Static Ip Hata Oluştu" }, stand.DialogsSince(dialogs));
+            Assert.Empty(stand.Frames(mark));
+
+            // An empty port fails the server step alone; the address step still sends.
+            stand.Click(form, "TimerGetEth_Tick");
+            stand.Type(form, "metroTextBoxEthPort", "");
+            mark = stand.Mark;
+            dialogs = stand.DialogMark;
+            stand.Click(form, "btnSetEthDeviceData_Click");
+            stand.Join(form);
+            Assert.Equal(new[] { "Ethernet LocalServer Hata Oluştu." }, stand.DialogsSince(dialogs));
+            Assert.EndsWith("D", Assert.Single(stand.Frames(mark)));
+        }
+
+        [Fact]
         public void The_choices_enable_their_groups_on_both_pages()
         {
             bool enabled(string group) => stand.Ui(() => Stand.Get<Control>(form, group).Enabled);
