@@ -137,8 +137,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                 // back.
                 Thread.Sleep(500);
                 getWifiIpGtwDns();                                                               // Get Current Wifi Ip Settings
-                // The close button flags are changed only on this path, after all steps have run.
-                // A failing step only changes WorkingName and does not stop the sequence.
+                // Both close button flags are set here, after all steps have run; an empty SSID or
+                // key clears only CloseBtn. A failing step only changes WorkingName or shows its
+                // error, and does not stop the sequence.
                 St.CloseBtn = false;
                 St.CloseBtnSetting = true;
                 St.WorkingName = "Yükleme Tamamlandı.";
@@ -146,6 +147,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             else
             {
                 MessageBox.Show("Wifi Adı veya Şifre Boş Olamaz.");
+                St.CloseBtn = false;
             }
         }
         void getWifiMac()
@@ -353,12 +355,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             byte[] ArrayCommand = new byte[1024];
             int[] SrvIpArray = new int[4];
             int offset = 0;
-            // The port is parsed outside the try block, so a non-numeric or empty port throws on
-            // the save thread. IP octet failures are swallowed instead, and any octet not yet
-            // parsed stays 0.
-            int portToBytes = Int32.Parse(St.SrvPort);
+            int portToBytes;
+            // A port or IP octet that is not a number fails this step with its error before
+            // anything is sent; the save goes on with the next step.
             try
             {
+                portToBytes = Int32.Parse(St.SrvPort);
                 SrvIpArray[0] = Int32.Parse(St.SrvIp1);
                 SrvIpArray[1] = Int32.Parse(St.SrvIp2);
                 SrvIpArray[2] = Int32.Parse(St.SrvIp3);
@@ -366,6 +368,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             }
             catch
             {
+                MessageBox.Show("LocalServer Ayarları Yüklenemedi.");
+                return;
             }
             int cbSetLocalIp = St.Local;
             // Binary frame, 9 bytes: 0x24, the local-server index, four server IP octets, the port

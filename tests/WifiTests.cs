@@ -87,6 +87,15 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
                 Assert.Equal(new[] { "$AT+CWQAP<0D><0A>*", JoinHome, "$<00><C0><00><02><0A><1F><91>L", "$AT+CWDHCP=1,1<0D><0A>*", "$AT+CIPSTA?<0D><0A>*" },
                     stand.Frames(mark));
                 Assert.Equal("Yükleme Tamamlandı.", St.WorkingName);
+
+                // A port that is not a number fails the server step alone, with its error.
+                stand.Type(form, "tbxWifiPort", "");
+                mark = stand.Mark;
+                int dialogs = stand.DialogMark;
+                stand.Click(form, "btnWifiAllSave_Click");
+                stand.Join(form);
+                Assert.Equal(new[] { "LocalServer Ayarları Yüklenemedi." }, stand.DialogsSince(dialogs));
+                Assert.Equal(new[] { "$AT+CWQAP<0D><0A>*", JoinHome, "$AT+CWDHCP=1,1<0D><0A>*", "$AT+CIPSTA?<0D><0A>*" }, stand.Frames(mark));
             }
             finally
             {
