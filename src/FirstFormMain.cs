@@ -249,14 +249,13 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         private void TexboxNumberControl_TextChanged(object sender, EventArgs e)
         {
             TextBox txt = (TextBox)sender;
-            // Raising TextChanged again by the trim below re-enters this handler, so a non-digit
-            // anywhere is removed one trailing character at a time. For example, pasting "1a2"
-            // shows the dialog, leaves "1a", shows it again and leaves "1". Empty text never
-            // matches, so Remove is never reached with a zero length.
+            // Only the non-digits are removed, so a letter typed into "192" as "1a92" shows the
+            // dialog once and leaves "192". Setting the text re-enters this handler, which then
+            // finds no match.
             if (Regex.IsMatch(txt.Text, "[^0-9]"))
             {
                 St.ShowDialogMbox("Sadece Rakam Girebilirsiniz.", Color.Red);
-                txt.Text = txt.Text.Remove(txt.Text.Length - 1);
+                txt.Text = Regex.Replace(txt.Text, "[^0-9]", "");
             }
         }
         #endregion
@@ -540,7 +539,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                 btnConnectGifControl.BackgroundImage = back;
                 pnlSarjConnect.Image = sarj;
                 pnlSarjConnect.Visible = true;
-                pnlSarjConnect.CreateGraphics().DrawImage(sarj, 50, 50, 100, 100);
+                using (Graphics sarjGraphics = pnlSarjConnect.CreateGraphics())
+                    sarjGraphics.DrawImage(sarj, 50, 50, 100, 100);
                 lblConnectNumber.Text = "1. Adım";
                 pnlSarjConnect.Location = new System.Drawing.Point(pnlSarjConnect.Location.X, pnlSarjConnect.Location.Y + locationNumber);
                 btnConnNext.Text = "İleri";
