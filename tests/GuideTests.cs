@@ -103,7 +103,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.Tests
             {
                 try
                 {
-                    // This thread alone gets a mount namespace of its own, with an empty /dev.
+                    // This thread alone gets a mount namespace of its own (CLONE_NEWNS), kept from
+                    // the others' (MS_REC | MS_PRIVATE), with an empty /dev.
                     Assert.Equal(0, unshare(0x20000));
                     Assert.Equal(0, mount("none", "/", null, 0x4000 | 0x40000, IntPtr.Zero));
                     Assert.Equal(0, mount("none", "/dev", "tmpfs", 0, IntPtr.Zero));
