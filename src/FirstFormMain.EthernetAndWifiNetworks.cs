@@ -13,10 +13,10 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             StClass.St.CloseBtn = true;
             btnGetDeviceData.Enabled = false;
             btnSetEthDeviceData.Enabled = false;
-            StClass.serialPort Eth1Window = new StClass.serialPort();
+            StClass.serialPort ethComPort = new StClass.serialPort();
             byte[] buffer_baslik = new byte[1024];
-            int i = 0, counter = 0;
-            int IsFault = 0;
+            int i = 0, interval = 0;
+            int offset = 0;
             int Wtimeout = 5;
             // The request frame is just "$G#", three bytes, so i is 3 when it is sent.
             buffer_baslik[i++] = (byte)'$';
@@ -26,97 +26,97 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             // reply is ignored and the request is sent again.
             while (Wtimeout-- > 0)
             {
-                byte[] incomingData1 = new byte[1024];
-                incomingData1 = Eth1Window.deviceWriteRead(buffer_baslik, i);
-                if (incomingData1 != null)
+                byte[] incomingData = new byte[1024];
+                incomingData = ethComPort.deviceWriteRead(buffer_baslik, i);
+                if (incomingData != null)
                 {
-                    if (incomingData1[0] == 6)
+                    if (incomingData[0] == 6)
                     {
                         // The two bytes are read high byte first: 0x01, 0x2C gives 300.
-                        counter = (Convert.ToInt16(incomingData1[9]) << 8);
-                        counter |= Convert.ToInt16(incomingData1[10]);
-                        StClass.St.interval = (Convert.ToString(counter));
-                        metroLabelEthVersion.Text = Convert.ToString(incomingData1[13]) + "." + Convert.ToString(incomingData1[14]);
-                        StClass.St.TempYuzde = Convert.ToInt16(incomingData1[11]);
+                        interval = (Convert.ToInt16(incomingData[9]) << 8);
+                        interval |= Convert.ToInt16(incomingData[10]);
+                        StClass.St.interval = (Convert.ToString(interval));
+                        metroLabelEthVersion.Text = Convert.ToString(incomingData[13]) + "." + Convert.ToString(incomingData[14]);
+                        StClass.St.TempYuzde = Convert.ToInt16(incomingData[11]);
                         // Values above 2 are stored as 0, so NemYuzde is always 0, 1 or 2.
-                        int ez = ((Convert.ToInt16(incomingData1[12]) <= 2) ? Convert.ToInt16(incomingData1[12]) : 0);
+                        int ez = ((Convert.ToInt16(incomingData[12]) <= 2) ? Convert.ToInt16(incomingData[12]) : 0);
                         StClass.St.NemYuzde = ez;
-                        StClass.St.Version = Convert.ToString(incomingData1[13]) + "." + Convert.ToString(incomingData1[14]);
+                        StClass.St.Version = Convert.ToString(incomingData[13]) + "." + Convert.ToString(incomingData[14]);
                         // The name is the 10 bytes 15-24, decoded as they are. Padding bytes stay
                         // in the text.
-                        txbSerialEthName.Text = System.Text.Encoding.ASCII.GetString(incomingData1.Skip(15).Take(10).ToArray());
-                        StClass.St.Name = System.Text.Encoding.ASCII.GetString(incomingData1.Skip(15).Take(10).ToArray()); ;
+                        txbSerialEthName.Text = System.Text.Encoding.ASCII.GetString(incomingData.Skip(15).Take(10).ToArray());
+                        StClass.St.Name = System.Text.Encoding.ASCII.GetString(incomingData.Skip(15).Take(10).ToArray()); ;
                         // Any nonzero byte selects index 1, so Local is always 0 or 1.
-                        metroComboBoxEthLocal.SelectedIndex = ((incomingData1[25] > 0) ? 1 : 0);
-                        StClass.St.Local = ((incomingData1[25] > 0) ? 1 : 0);
-                        metroTextEthIp1.Text = incomingData1[26].ToString();
-                        metroTextEthIp2.Text = incomingData1[27].ToString();
-                        metroTextEthIp3.Text = incomingData1[28].ToString();
-                        metroTextEthIp4.Text = incomingData1[29].ToString();
-                        StClass.St.SrvIp1 = incomingData1[26].ToString();
-                        StClass.St.SrvIp2 = incomingData1[27].ToString();
-                        StClass.St.SrvIp3 = incomingData1[28].ToString();
-                        StClass.St.SrvIp4 = incomingData1[29].ToString();
+                        metroComboBoxEthLocal.SelectedIndex = ((incomingData[25] > 0) ? 1 : 0);
+                        StClass.St.Local = ((incomingData[25] > 0) ? 1 : 0);
+                        metroTextEthIp1.Text = incomingData[26].ToString();
+                        metroTextEthIp2.Text = incomingData[27].ToString();
+                        metroTextEthIp3.Text = incomingData[28].ToString();
+                        metroTextEthIp4.Text = incomingData[29].ToString();
+                        StClass.St.SrvIp1 = incomingData[26].ToString();
+                        StClass.St.SrvIp2 = incomingData[27].ToString();
+                        StClass.St.SrvIp3 = incomingData[28].ToString();
+                        StClass.St.SrvIp4 = incomingData[29].ToString();
                         // The port is big-endian: 0x1F, 0x90 gives 8080.
-                        metroTextBoxEthPort.Text = ((incomingData1[30] << 8) + (incomingData1[31])).ToString();
-                        StClass.St.SrvPort = ((incomingData1[30] << 8) + (incomingData1[31])).ToString();
+                        metroTextBoxEthPort.Text = ((incomingData[30] << 8) + (incomingData[31])).ToString();
+                        StClass.St.SrvPort = ((incomingData[30] << 8) + (incomingData[31])).ToString();
                         // The settings block starts at byte 64: DHCP at 64, static IP 65-68,
                         // broadcast 69-72, mask 73-76, DNS1 77-80, DNS2 81-84, MAC text 85-101.
-                        IsFault = (60 + 4);
+                        offset = (60 + 4);
                         try
                         {
                             // The raw byte is used as a combo index. If it is out of range, the
                             // exception is swallowed, the previous selection and St.DHCP stay as
                             // they were, and parsing goes on.
-                            metroComboBoxEthDHCP.SelectedIndex = (int)incomingData1[IsFault++];
+                            metroComboBoxEthDHCP.SelectedIndex = (int)incomingData[offset++];
                             StClass.St.DHCP = (int)metroComboBoxEthDHCP.SelectedIndex;
                         }catch { }//dhcp
-                        metroTextBoxIP_1.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxIP_2.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxIP_3.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxIP_4.Text = incomingData1[IsFault++].ToString();
+                        metroTextBoxIP_1.Text = incomingData[offset++].ToString();
+                        metroTextBoxIP_2.Text = incomingData[offset++].ToString();
+                        metroTextBoxIP_3.Text = incomingData[offset++].ToString();
+                        metroTextBoxIP_4.Text = incomingData[offset++].ToString();
                         StClass.St.Ip1 = metroTextBoxIP_1.Text;
                         StClass.St.Ip2 = metroTextBoxIP_2.Text;
                         StClass.St.Ip3 = metroTextBoxIP_3.Text;
                         StClass.St.Ip4 = metroTextBoxIP_4.Text;
-                        metroTextBoxBC1.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxBC2.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxBC3.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxBC4.Text = incomingData1[IsFault++].ToString();
+                        metroTextBoxBC1.Text = incomingData[offset++].ToString();
+                        metroTextBoxBC2.Text = incomingData[offset++].ToString();
+                        metroTextBoxBC3.Text = incomingData[offset++].ToString();
+                        metroTextBoxBC4.Text = incomingData[offset++].ToString();
                         StClass.St.BrcIp1 = metroTextBoxBC1.Text;
                         StClass.St.BrcIp2 = metroTextBoxBC2.Text;
                         StClass.St.BrcIp3 = metroTextBoxBC3.Text;
                         StClass.St.BrcIp4 = metroTextBoxBC4.Text;
-                        metroTextBoxNM1.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxNM2.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxNM3.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxNM4.Text = incomingData1[IsFault++].ToString();
+                        metroTextBoxNM1.Text = incomingData[offset++].ToString();
+                        metroTextBoxNM2.Text = incomingData[offset++].ToString();
+                        metroTextBoxNM3.Text = incomingData[offset++].ToString();
+                        metroTextBoxNM4.Text = incomingData[offset++].ToString();
                         StClass.St.MaskIp1 = metroTextBoxNM1.Text;
                         StClass.St.MaskIp2 = metroTextBoxNM2.Text;
                         StClass.St.MaskIp3 = metroTextBoxNM3.Text;
                         StClass.St.MaskIp4 = metroTextBoxNM4.Text;
-                        metroTextBoxDNS1.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxDNS2.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxDNS3.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxDNS4.Text = incomingData1[IsFault++].ToString();
+                        metroTextBoxDNS1.Text = incomingData[offset++].ToString();
+                        metroTextBoxDNS2.Text = incomingData[offset++].ToString();
+                        metroTextBoxDNS3.Text = incomingData[offset++].ToString();
+                        metroTextBoxDNS4.Text = incomingData[offset++].ToString();
                         StClass.St.Dns1Ip1 = metroTextBoxDNS1.Text;
                         StClass.St.Dns1Ip2 = metroTextBoxDNS2.Text;
                         StClass.St.Dns1Ip3 = metroTextBoxDNS3.Text;
                         StClass.St.Dns1Ip4 = metroTextBoxDNS4.Text;
-                        metroTextBoxDNS2_1.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxDNS2_2.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxDNS2_3.Text = incomingData1[IsFault++].ToString();
-                        metroTextBoxDNS2_4.Text = incomingData1[IsFault++].ToString();
+                        metroTextBoxDNS2_1.Text = incomingData[offset++].ToString();
+                        metroTextBoxDNS2_2.Text = incomingData[offset++].ToString();
+                        metroTextBoxDNS2_3.Text = incomingData[offset++].ToString();
+                        metroTextBoxDNS2_4.Text = incomingData[offset++].ToString();
                         StClass.St.Dns2Ip1 = metroTextBoxDNS2_1.Text;
                         StClass.St.Dns2Ip2 = metroTextBoxDNS2_2.Text;
                         StClass.St.Dns2Ip3 = metroTextBoxDNS2_3.Text;
                         StClass.St.Dns2Ip4 = metroTextBoxDNS2_4.Text;
                         // Skip uses the MAC start (85), then the post-increment plus the 16 below
-                        // moves IsFault 17 bytes, to 102, where the 50-byte server URL starts.
-                        metroLabelEthMAC.Text = System.Text.Encoding.ASCII.GetString(incomingData1.Skip(IsFault++).Take(17).ToArray());
+                        // moves offset 17 bytes, to 102, where the 50-byte server URL starts.
+                        metroLabelEthMAC.Text = System.Text.Encoding.ASCII.GetString(incomingData.Skip(offset++).Take(17).ToArray());
                         StClass.St.Mac = metroLabelEthMAC.Text;
-                        IsFault+=16;
-                        StClass.St.SrvUrl = System.Text.Encoding.ASCII.GetString(incomingData1.Skip(IsFault).Take(50).ToArray());
+                        offset+=16;
+                        StClass.St.SrvUrl = System.Text.Encoding.ASCII.GetString(incomingData.Skip(offset).Take(50).ToArray());
                         StClass.St.GetDataStatus = true;
                         StClass.St.WorkingName = "Eth Data Alındı";
                         break;
@@ -219,14 +219,14 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         private void setAllEthSettings()
         {
             StClass.St.WorkingName = "Ethernet Local Server Yükleniyor";
-            setEthLocaServerSetting();
+            setEthLocalServerSetting();
             StClass.St.WorkingName = "Ethernet Ip Yükleniyor.";
             setEthDeviceIpSetting();
             StClass.St.CloseBtn = false;
         }
-        private void setEthLocaServerSetting()
+        private void setEthLocalServerSetting()
         {
-            StClass.serialPort Eth2Window = new StClass.serialPort();
+            StClass.serialPort ethComPort = new StClass.serialPort();
             byte[] buffer_baslik = new byte[1024];
             int[] ipadress = new int[4];
             int i = 0,write_timeout;
@@ -265,11 +265,11 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             write_timeout = 5;
             while (write_timeout-- > 0)
             {
-                byte[] incomingData1 = new byte[1024];
-                incomingData1= Eth2Window.deviceWriteRead(buffer_baslik, i);
-                if (incomingData1 != null)
+                byte[] incomingData = new byte[1024];
+                incomingData= ethComPort.deviceWriteRead(buffer_baslik, i);
+                if (incomingData != null)
                 {
-                    if (incomingData1[0] == 6)
+                    if (incomingData[0] == 6)
                     {
                         StClass.St.WorkingName = "Ethernet Local Server Yüklendi.";
                         break;
@@ -284,7 +284,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         }
         private void setEthDeviceIpSetting()
         {
-            StClass.serialPort EthWindow4 = new StClass.serialPort();
+            StClass.serialPort ethComPort = new StClass.serialPort();
             byte[] buffer_baslik = new byte[1024];
             int[] ip = new int[4];
             int[] bc = new int[4];
@@ -353,11 +353,11 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             int timeout = 5;
             while (timeout-- > 0)
             {
-                byte[] incomingData1 = new byte[1024];
-                incomingData1 = EthWindow4.deviceWriteRead(buffer_baslik, i);
-                if (incomingData1 != null)
+                byte[] incomingData = new byte[1024];
+                incomingData = ethComPort.deviceWriteRead(buffer_baslik, i);
+                if (incomingData != null)
                 {
-                    if (incomingData1[0] == 6)
+                    if (incomingData[0] == 6)
                     {
                         StClass.St.WorkingName = "Ethernet Static Ip Ayarları Yüklendi";
                         break;
@@ -492,11 +492,11 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             // entry the grid can parse.
             while (timeout-- > 0)
             {
-                byte[] incomingData1 = new byte[102400];
-                incomingData1 = deviceWifi.deviceWriteRead_timeout(buffer, i, 5000);
-                if (incomingData1 != null)
+                byte[] incomingData = new byte[102400];
+                incomingData = deviceWifi.deviceWriteRead_timeout(buffer, i, 5000);
+                if (incomingData != null)
                 {
-                    string str = System.Text.Encoding.Default.GetString(incomingData1);
+                    string str = System.Text.Encoding.Default.GetString(incomingData);
                     dataGridParse(str);
                     StClass.St.WorkingName = "Wifi Ağları Bulundu.";
                     lblLayoutMessage.Text = "Wifi Ağları Bulundu.";
@@ -540,24 +540,24 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             // of the grid.
             if (e.RowIndex >= 0 && dtGrdWifiSSID.Rows[e.RowIndex].Cells[0].Value != null)
             {
-                string ssidTurkishName = dtGrdWifiSSID.Rows[e.RowIndex].Cells[0].Value.ToString();
-                string ssidTurkishName2 = TurkishNameKontrol(ssidTurkishName);
-                if (ssidTurkishName2 == "")
+                string ssid = dtGrdWifiSSID.Rows[e.RowIndex].Cells[0].Value.ToString();
+                string ssidBadChar = TurkishNameKontrol(ssid);
+                if (ssidBadChar == "")
                 {
-                    string wkeyTurkishName = StClass.St.ShowDialog("Password");
+                    string key = StClass.St.ShowDialog("Password");
                     // The empty check must come first, because TurkishNameKontrol also returns ""
                     // for an empty string.
-                    if(wkeyTurkishName.Length>0)
+                    if(key.Length>0)
                     {
-                        string wkeyTurkishName2 = TurkishNameKontrol(wkeyTurkishName);
-                        if (wkeyTurkishName2 == "")
+                        string keyBadChar = TurkishNameKontrol(key);
+                        if (keyBadChar == "")
                         {
                             // St is filled before the thread starts, since SaveAllWifiSettings
                             // runs apart from the UI.
-                            StClass.St.WifiKey = wkeyTurkishName;
-                            lblWifiKey.Text = wkeyTurkishName;
-                            StClass.St.WifiSsid = ssidTurkishName;
-                            lblWifiSsidName.Text = ssidTurkishName;
+                            StClass.St.WifiKey = key;
+                            lblWifiKey.Text = key;
+                            StClass.St.WifiSsid = ssid;
+                            lblWifiSsidName.Text = ssid;
                             setDataStWifi();
                             StClass.St.CloseBtnSetting = false;
                             StClass.St.CloseBtn = true;
@@ -576,7 +576,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                 }
                 else
                 {
-                    MessageBox.Show("Wifi Adı Türkçe Karakter ve Boşluk İçeremez. (" + ssidTurkishName2 + ")");
+                    MessageBox.Show("Wifi Adı Türkçe Karakter ve Boşluk İçeremez. (" + ssidBadChar + ")");
                 }
             }
         }

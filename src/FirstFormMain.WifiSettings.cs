@@ -16,7 +16,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
 {
     partial class FirstFormMain
     {
-        #region Constractor
+        #region Wifi Select
         void cmbWifiDhcpIp_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmbWifiDhcpIp.SelectedItem == "Disabled") //Static
@@ -159,7 +159,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             byte[] ArraySend = new byte[20];
             int offset = 0, q = 3;
             ArraySend = Encoding.UTF8.GetBytes("$AT+CIPSTAMAC?\r\n*");            
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[102400];
@@ -205,7 +205,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
             ArraySend = Encoding.UTF8.GetBytes("$AT+CIPSTA?\r\n*");            
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[1024];
@@ -213,7 +213,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                 if (readBuffer != null) 
                 {
                     string wifiData = Encoding.Default.GetString(readBuffer);
-                    dataGridParseForState(wifiData);
+                    parseWifiIpGtwMask(wifiData);
                     St.WorkingName = "Ip Gtw Mask Okundu.";
                     // Set only when a reply arrives. After 5 null replies the flag and the stored
                     // octets are left unchanged.
@@ -222,7 +222,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                 }
             }
         }
-        public void dataGridParseForState(string data) // ReadData Parse Function
+        public void parseWifiIpGtwMask(string data) // ReadData Parse Function
         {
             string[] words = data.Split('\n');
             for (int i = 0; i < words.Length; i++)
@@ -277,7 +277,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             // 1024-byte buffer. A command longer than 1024 bytes, for example from a very long
             // SSID or key, throws on the copy.
             ArraySend = Encoding.UTF8.GetBytes("$" + "AT+CWJAP=\"" + escapeAtValue(St.WifiSsid) + "\",\"" + escapeAtValue(St.WifiKey) + "\"" + "\r\n*");
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[1024];
@@ -300,7 +300,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
             ArraySend = Encoding.UTF8.GetBytes("$AT+CWQAP\r\n*");
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[1024];
@@ -318,15 +318,15 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
             ArraySend = Encoding.UTF8.GetBytes("$AT+CWJAP?\r\n*");
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[1024];
                 readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {                    
-                    string iserrr = Encoding.Default.GetString(readBuffer);
-                    String[] splitString = iserrr.Split(new string[] { "+CWJAP:" }, StringSplitOptions.None);
+                    string wifiData = Encoding.Default.GetString(readBuffer);
+                    String[] splitString = wifiData.Split(new string[] { "+CWJAP:" }, StringSplitOptions.None);
                     int i = 0;
                     while (i < splitString.Length)
                     {
@@ -404,21 +404,21 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             int offset = 0, q = 5;
             string tempValue = "AT+CIPSTA=\"" + getWifiDeviceIp() + "\",\"" + getWifiDeviceGtw() + "\",\"" + getWifiDeviceMask() + "\"";
             ArraySend = Encoding.UTF8.GetBytes("$" + tempValue + "\r\n*");
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[1024];
                 readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {
-                    var xMasterResult = Encoding.Default.GetString(readBuffer);
-                    var splitPoint = xMasterResult.Split('\n');
-                    foreach (string chr in splitPoint)
+                    var reply = Encoding.Default.GetString(readBuffer);
+                    var replyLines = reply.Split('\n');
+                    foreach (string replyLine in replyLines)
                     {
                         // Success needs a reply line exactly equal to "OK\r", because splitting on
                         // '\n' leaves the '\r' in place. Any other reply is resent, up to 5 times.
-                        bool chkSP = chr.Equals("OK\r", StringComparison.Ordinal);
-                        if (chkSP)
+                        bool isOk = replyLine.Equals("OK\r", StringComparison.Ordinal);
+                        if (isOk)
                         { 
                             St.WorkingName = "Cihaz Ip Yüklendi.";
                             return;
@@ -437,19 +437,19 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             int offset = 0, q = 5;
             string tempValue = "AT+CWDHCP=1,1";
             ArraySend = Encoding.UTF8.GetBytes("$" + tempValue + "\r\n*");
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[1024];
                 readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {
-                    var xMasterResult = Encoding.Default.GetString(readBuffer);
-                    var splitPoint = xMasterResult.Split('\n');
-                    foreach (string chr in splitPoint)
+                    var reply = Encoding.Default.GetString(readBuffer);
+                    var replyLines = reply.Split('\n');
+                    foreach (string replyLine in replyLines)
                     {
-                        bool chkSP = chr.Equals("OK\r", StringComparison.Ordinal);
-                        if (chkSP)
+                        bool isOk = replyLine.Equals("OK\r", StringComparison.Ordinal);
+                        if (isOk)
                         { 
                             St.WorkingName = "Otomatik Dhcp Yüklendi";
                             return;
@@ -468,19 +468,19 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             int offset = 0, q = 5;
             string tempValue = "AT+CWDHCP=1,0";
             ArraySend = Encoding.UTF8.GetBytes("$" + tempValue + "\r\n*");
-            foreach (byte plastSend in ArraySend) ArrayCommand[offset++] = plastSend;
+            foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
                 byte[] readBuffer = new byte[1024];
                 readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {
-                    var xMasterResult = Encoding.Default.GetString(readBuffer);
-                    var splitPoint = xMasterResult.Split('\n');
-                    foreach (string chr in splitPoint)
+                    var reply = Encoding.Default.GetString(readBuffer);
+                    var replyLines = reply.Split('\n');
+                    foreach (string replyLine in replyLines)
                     {
-                        bool chkSP = chr.Equals("OK\r", StringComparison.Ordinal);
-                        if (chkSP) 
+                        bool isOk = replyLine.Equals("OK\r", StringComparison.Ordinal);
+                        if (isOk) 
                         { 
                             St.WorkingName = "Static Dhcp Yüklendi";
                             return;
@@ -536,7 +536,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
 
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            int offset = 0, checkSum = 0, paramsByte = 0, q = 5;
+            int offset = 0, interval = 0, frequency = 0, q = 5;
 
             // The read request is the three bytes 0x24 0x47 0x23. The reply must start with 0x06,
             // followed by the settings at fixed offsets.
@@ -555,10 +555,10 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                     St.networkID = Convert.ToString(readBuffer[3]);
                     // Bytes 4..6 form a 24-bit big-endian value. For example, 0x01 0x86 0xA0 gives
                     // 100000.
-                    paramsByte = (Convert.ToInt16(readBuffer[4]) << 16);
-                    paramsByte |= (Convert.ToInt16(readBuffer[5]) << 8);
-                    paramsByte |= Convert.ToInt16(readBuffer[6]);
-                    St.clientFreq = Convert.ToString(paramsByte);
+                    frequency = (Convert.ToInt16(readBuffer[4]) << 16);
+                    frequency |= (Convert.ToInt16(readBuffer[5]) << 8);
+                    frequency |= Convert.ToInt16(readBuffer[6]);
+                    St.clientFreq = Convert.ToString(frequency);
                     try
                     {
                         St.cbRFEncrypt = Convert.ToInt16(readBuffer[7]);
@@ -569,9 +569,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                     }
                     // Bytes 9..10 form a 16-bit big-endian interval. For example, 0x00 0x3C gives
                     // 60.
-                    checkSum = (Convert.ToInt16(readBuffer[9]) << 8);
-                    checkSum |= Convert.ToInt16(readBuffer[10]);
-                    St.cbRFInterval = Convert.ToString(checkSum);
+                    interval = (Convert.ToInt16(readBuffer[9]) << 8);
+                    interval |= Convert.ToInt16(readBuffer[10]);
+                    St.cbRFInterval = Convert.ToString(interval);
                     St.yuzdeNokta = Convert.ToInt16(readBuffer[11]);
                     // A humidity decimal count above 2 is stored as 0.
                     St.yuzdeNoktaNem = Convert.ToInt16(readBuffer[12]) <= 2 ? Convert.ToInt16(readBuffer[12]) : 0;

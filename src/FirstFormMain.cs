@@ -221,7 +221,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             getSelectDevicePanel();
             // Load runs once per form, so each handler is attached once. Attaching again would run
             // it twice per tick.
-            ConnectTimer.Tick += new EventHandler(CheckConnection_Click);
+            ConnectTimer.Tick += new EventHandler(CheckConnection_Tick);
             // The status line starts animating as soon as the form loads.
             TimerLayout.Interval = 200;
             TimerLayout.Enabled = true;
@@ -232,21 +232,21 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         /// </summary>
         private void addTextboxChangeEvent()
         {
-            txtWifiIp_1.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiIp_2.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiIp_3.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiIp_4.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiGtw_1.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiGtw_2.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiGtw_3.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiGtw_4.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiMask_1.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiMask_2.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiMask_3.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
-            txtWifiMask_4.TextChanged += new EventHandler(TexboxNumberControl_TextChanged);
+            txtWifiIp_1.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiIp_2.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiIp_3.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiIp_4.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiGtw_1.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiGtw_2.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiGtw_3.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiGtw_4.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiMask_1.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiMask_2.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiMask_3.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
+            txtWifiMask_4.TextChanged += new EventHandler(TextboxNumberControl_TextChanged);
         }
         
-        private void TexboxNumberControl_TextChanged(object sender, EventArgs e)
+        private void TextboxNumberControl_TextChanged(object sender, EventArgs e)
         {
             TextBox txt = (TextBox)sender;
             // Only the non-digits are removed, so a letter typed into "192" as "1a92" shows the
@@ -259,7 +259,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             }
         }
         #endregion
-        #region FormLoad&Roudend
+        #region FormLoad&Rounded
         private void RegionRound()
         {
             // The size is fixed here because the rounded region is cut from it. Resizing later
@@ -403,10 +403,10 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         public void Check_ConnectionControl()
         {
             St.WorkingName = "Bağlantı Kontrolü Yapılıyor.";
-            int reapeatCounter = 10;
+            int repeatCounter = 10;
             int connected = 0;
             // At most ten passes over the port list before giving up.
-            while (reapeatCounter-- > 0)
+            while (repeatCounter-- > 0)
             {
                 string[] ports = null;
                 int portCount = -1;
@@ -437,7 +437,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                     if ((rdata != null) && (rdata[0] == 0x06))
                     {
                         serial_port_Check.deviceClose();
-                        // CheckConnection_Click polls ConnectOK on each ConnectTimer tick and
+                        // CheckConnection_Tick polls ConnectOK on each ConnectTimer tick and
                         // switches pages once it is nonzero.
                         St.ConnectOK = 0x01;
                         connected = 1;
@@ -463,7 +463,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         /// Attached to ConnectTimer.Tick in Load. Until ConnectOK is set, it only refreshes the
         /// status text.
         /// </summary>
-        private void CheckConnection_Click(object sender, EventArgs e)
+        private void CheckConnection_Tick(object sender, EventArgs e)
         {
             St.WorkingName = "Clogger Bağlantısı Kontrol Ediliyor.";
             if (St.ConnectOK > 0)
