@@ -26,26 +26,24 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             // reply is ignored and the request is sent again.
             while (Wtimeout-- > 0)
             {
-                byte[] incomingData = new byte[1024];
-                incomingData = ethComPort.deviceWriteRead(buffer_baslik, i);
+                byte[] incomingData = ethComPort.deviceWriteRead(buffer_baslik, i);
                 if (incomingData != null)
                 {
                     if (incomingData[0] == 6)
                     {
                         // The two bytes are read high byte first: 0x01, 0x2C gives 300.
-                        interval = (Convert.ToInt16(incomingData[9]) << 8);
-                        interval |= Convert.ToInt16(incomingData[10]);
-                        StClass.St.interval = (Convert.ToString(interval));
+                        interval = incomingData[9] << 8;
+                        interval |= incomingData[10];
+                        StClass.St.interval = Convert.ToString(interval);
                         metroLabelEthVersion.Text = Convert.ToString(incomingData[13]) + "." + Convert.ToString(incomingData[14]);
-                        StClass.St.TempYuzde = Convert.ToInt16(incomingData[11]);
+                        StClass.St.TempYuzde = incomingData[11];
                         // Values above 2 are stored as 0, so NemYuzde is always 0, 1 or 2.
-                        int ez = ((Convert.ToInt16(incomingData[12]) <= 2) ? Convert.ToInt16(incomingData[12]) : 0);
-                        StClass.St.NemYuzde = ez;
+                        StClass.St.NemYuzde = incomingData[12] <= 2 ? incomingData[12] : 0;
                         StClass.St.Version = Convert.ToString(incomingData[13]) + "." + Convert.ToString(incomingData[14]);
                         // The name is the 10 bytes 15-24, decoded as they are. Padding bytes stay
                         // in the text.
                         txbSerialEthName.Text = System.Text.Encoding.ASCII.GetString(incomingData.Skip(15).Take(10).ToArray());
-                        StClass.St.Name = System.Text.Encoding.ASCII.GetString(incomingData.Skip(15).Take(10).ToArray()); ;
+                        StClass.St.Name = System.Text.Encoding.ASCII.GetString(incomingData.Skip(15).Take(10).ToArray());
                         // Any nonzero byte selects index 1, so Local is always 0 or 1.
                         metroComboBoxEthLocal.SelectedIndex = ((incomingData[25] > 0) ? 1 : 0);
                         StClass.St.Local = ((incomingData[25] > 0) ? 1 : 0);
@@ -62,14 +60,14 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                         StClass.St.SrvPort = ((incomingData[30] << 8) + (incomingData[31])).ToString();
                         // The settings block starts at byte 64: DHCP at 64, static IP 65-68,
                         // broadcast 69-72, mask 73-76, DNS1 77-80, DNS2 81-84, MAC text 85-101.
-                        offset = (60 + 4);
+                        offset = 64;
                         try
                         {
                             // The raw byte is used as a combo index. If it is out of range, the
                             // exception is swallowed, the previous selection and St.DHCP stay as
                             // they were, and parsing goes on.
-                            metroComboBoxEthDHCP.SelectedIndex = (int)incomingData[offset++];
-                            StClass.St.DHCP = (int)metroComboBoxEthDHCP.SelectedIndex;
+                            metroComboBoxEthDHCP.SelectedIndex = incomingData[offset++];
+                            StClass.St.DHCP = metroComboBoxEthDHCP.SelectedIndex;
                         }catch { }//dhcp
                         metroTextBoxIP_1.Text = incomingData[offset++].ToString();
                         metroTextBoxIP_2.Text = incomingData[offset++].ToString();
@@ -265,8 +263,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             write_timeout = 5;
             while (write_timeout-- > 0)
             {
-                byte[] incomingData = new byte[1024];
-                incomingData= ethComPort.deviceWriteRead(buffer_baslik, i);
+                byte[] incomingData = ethComPort.deviceWriteRead(buffer_baslik, i);
                 if (incomingData != null)
                 {
                     if (incomingData[0] == 6)
@@ -353,8 +350,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             int timeout = 5;
             while (timeout-- > 0)
             {
-                byte[] incomingData = new byte[1024];
-                incomingData = ethComPort.deviceWriteRead(buffer_baslik, i);
+                byte[] incomingData = ethComPort.deviceWriteRead(buffer_baslik, i);
                 if (incomingData != null)
                 {
                     if (incomingData[0] == 6)
@@ -400,11 +396,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         }
         public void dataGridParse(string data)
         {
-            Button btn = new Button();
             dtGrdWifiSSID.ColumnCount = 2;
             dtGrdWifiSSID.ColumnHeadersVisible = true;
             DataGridViewCellStyle columnHeaderStyle = new DataGridViewCellStyle();
-            DataGridViewButtonColumn btnSetting = new DataGridViewButtonColumn();
 
             columnHeaderStyle.BackColor = Color.Beige;
             columnHeaderStyle.Font = new Font("Verdana", 10, FontStyle.Bold);
@@ -476,24 +470,20 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             btnWifiAllSave.Enabled = false;
             lblLayoutMessage.Text = "Wifi Ağları Taranıyor.";
             setShowConnectedNetwork();
-            int counter = 0;
-            counter++;
             StClass.serialPort deviceWifi = new StClass.serialPort();
             deviceWifi.dataReceive();
             byte[] buffer = new byte[1024];
-            byte[] msg = new byte[20];
             int i = 0;
             int timeout = 3;
             // The command is all ASCII, so the UTF8 bytes are the same as ASCII. The trailing '*'
             // is part of the frame sent to the device.
-            msg = System.Text.ASCIIEncoding.UTF8.GetBytes("$AT+CWLAP\r\n*");
+            byte[] msg = System.Text.Encoding.UTF8.GetBytes("$AT+CWLAP\r\n*");
             for (int cpt = 0; cpt < msg.Length; cpt++) buffer[i++] = msg[cpt];
             // Three attempts. The first reply that is not null ends the search, even if it has no
             // entry the grid can parse.
             while (timeout-- > 0)
             {
-                byte[] incomingData = new byte[102400];
-                incomingData = deviceWifi.deviceWriteRead_timeout(buffer, i, 5000);
+                byte[] incomingData = deviceWifi.deviceWriteRead_timeout(buffer, i, 5000);
                 if (incomingData != null)
                 {
                     string str = System.Text.Encoding.Default.GetString(incomingData);
@@ -588,13 +578,11 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         private string TurkishNameKontrol(string name)
         {
             string optional = "a,b,c,d,e,f,g,h,i,j,k,l,m,n,o,p,r,s,t,u,v,y,z,w,x,q,A,B,C,D,E,F,G,H,I,J,K,L,M,N,O,P,R,S,T,U,V,Y,Z,W,X,Q,1,2,3,4,5,6,7,8,9,0,_,-,*,.,/,#,@,!,+,&,%,=,?,(,)";
-            string[] opNameText = optional.Split(new char[] { (',') });
             for (int i = 0; i < name.Length; i++)
             {
                 if (!optional.Contains(name[i]))
                 {
-                    string s = name[i].ToString();
-                    return s;
+                    return name[i].ToString();
                 }
             }
             return "";

@@ -156,14 +156,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             serialPort lastComPort = new serialPort();
             lastComPort.dataReceive();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 3;
-            ArraySend = Encoding.UTF8.GetBytes("$AT+CIPSTAMAC?\r\n*");            
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$AT+CIPSTAMAC?\r\n*");            
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[102400];
-                readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 5000);
+                byte[] readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 5000);
                 if (readBuffer != null)
                 {
                     // Encoding.Default decodes the reply with the system ANSI code page.
@@ -202,14 +200,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             St.WorkingName = "Ip Ayarları Okunuyor.";
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
-            ArraySend = Encoding.UTF8.GetBytes("$AT+CIPSTA?\r\n*");            
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$AT+CIPSTA?\r\n*");            
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand,offset, 2000);
+                byte[] readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand,offset, 2000);
                 if (readBuffer != null) 
                 {
                     string wifiData = Encoding.Default.GetString(readBuffer);
@@ -271,19 +267,17 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         {
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
             // Every text command is framed as "$" + command + "\r\n*" and copied into the
             // 1024-byte buffer. A command longer than 1024 bytes, for example from a very long
             // SSID or key, throws on the copy.
-            ArraySend = Encoding.UTF8.GetBytes("$" + "AT+CWJAP=\"" + escapeAtValue(St.WifiSsid) + "\",\"" + escapeAtValue(St.WifiKey) + "\"" + "\r\n*");
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$AT+CWJAP=\"" + escapeAtValue(St.WifiSsid) + "\",\"" + escapeAtValue(St.WifiKey) + "\"\r\n*");
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
                 // Joining a network gets the longest wait of all commands here, 10000 ms per
                 // attempt, up to 5 attempts.
-                readBuffer = lastComPort.deviceWriteRead_timeout_for_10_sec(ArrayCommand, offset, 10000);
+                byte[] readBuffer = lastComPort.deviceWriteRead_timeout_for_10_sec(ArrayCommand, offset, 10000);
                 if (readBuffer != null)
                 {
                     St.WorkingName = "Wifi Bağlantı Yüklendi."; 
@@ -297,14 +291,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         {
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
-            ArraySend = Encoding.UTF8.GetBytes("$AT+CWQAP\r\n*");
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$AT+CWQAP\r\n*");
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead(ArrayCommand, offset);
+                byte[] readBuffer = lastComPort.deviceWriteRead(ArrayCommand, offset);
                 if (readBuffer != null) { St.WorkingName = "Wifi Bağlantısı Kesildi."; break; }
             }
             // Reached only after 5 null replies, when q has dropped to -1.
@@ -315,14 +307,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         {
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
-            ArraySend = Encoding.UTF8.GetBytes("$AT+CWJAP?\r\n*");
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$AT+CWJAP?\r\n*");
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
+                byte[] readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {                    
                     string wifiData = Encoding.Default.GetString(readBuffer);
@@ -335,7 +325,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                             // When the reply has no "+CWJAP:" marker, only one part exists.
                             // Reading index 1 then throws, and the status becomes "not connected".
                             String[] splitString2 = splitString[1].Split(new string[] { "\"", "\"," }, StringSplitOptions.None);
-                            St.WifiConnectedSsid = splitString2[1].ToString();
+                            St.WifiConnectedSsid = splitString2[1];
                         }
                         catch
                         {
@@ -387,8 +377,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             int q = 5;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead(ArrayCommand, offset);
+                byte[] readBuffer = lastComPort.deviceWriteRead(ArrayCommand, offset);
                 // Success requires the first reply byte to be 0x06. A null reply or any other
                 // first byte resends the frame, up to 5 times.
                 if (readBuffer != null && readBuffer[0] == 0x06) { St.WorkingName = "Local Server Ayarları Yüklendi"; break; }
@@ -400,15 +389,13 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         {
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
             string tempValue = "AT+CIPSTA=\"" + getWifiDeviceIp() + "\",\"" + getWifiDeviceGtw() + "\",\"" + getWifiDeviceMask() + "\"";
-            ArraySend = Encoding.UTF8.GetBytes("$" + tempValue + "\r\n*");
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$" + tempValue + "\r\n*");
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
+                byte[] readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {
                     var reply = Encoding.Default.GetString(readBuffer);
@@ -433,15 +420,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         {
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
-            string tempValue = "AT+CWDHCP=1,1";
-            ArraySend = Encoding.UTF8.GetBytes("$" + tempValue + "\r\n*");
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$AT+CWDHCP=1,1\r\n*");
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
+                byte[] readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {
                     var reply = Encoding.Default.GetString(readBuffer);
@@ -464,15 +448,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         {
             serialPort lastComPort = new serialPort();
             byte[] ArrayCommand = new byte[1024];
-            byte[] ArraySend = new byte[20];
             int offset = 0, q = 5;
-            string tempValue = "AT+CWDHCP=1,0";
-            ArraySend = Encoding.UTF8.GetBytes("$" + tempValue + "\r\n*");
+            byte[] ArraySend = Encoding.UTF8.GetBytes("$AT+CWDHCP=1,0\r\n*");
             foreach (byte sendByte in ArraySend) ArrayCommand[offset++] = sendByte;
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
+                byte[] readBuffer = lastComPort.deviceWriteRead_timeout(ArrayCommand, offset, 1000);
                 if (readBuffer != null)
                 {
                     var reply = Encoding.Default.GetString(readBuffer);
@@ -493,18 +474,15 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
         }
         string getWifiDeviceIp()
         {
-            string tempString = St.Ip1 + "." + St.Ip2 + "." + St.Ip3 + "." + St.Ip4;
-            return tempString;
+            return St.Ip1 + "." + St.Ip2 + "." + St.Ip3 + "." + St.Ip4;
         }
         string getWifiDeviceGtw()
         {
-            string tempString = St.BrcIp1 + "." + St.BrcIp2 + "." + St.BrcIp3 + "." + St.BrcIp4;
-            return tempString;
+            return St.BrcIp1 + "." + St.BrcIp2 + "." + St.BrcIp3 + "." + St.BrcIp4;
         }
         string getWifiDeviceMask()
         {
-            string tempString = St.MaskIp1 + "." + St.MaskIp2 + "." + St.MaskIp3 + "." + St.MaskIp4;
-            return tempString;
+            return St.MaskIp1 + "." + St.MaskIp2 + "." + St.MaskIp3 + "." + St.MaskIp4;
         }
         void Frm_MouseDown(object sender, MouseEventArgs e)
         {
@@ -546,8 +524,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
 
             while (q-- > 0)
             {
-                byte[] readBuffer = new byte[1024];
-                readBuffer = lastComPort.deviceWriteRead(ArrayCommand, offset);
+                byte[] readBuffer = lastComPort.deviceWriteRead(ArrayCommand, offset);
                 if (readBuffer != null && readBuffer[0] == 0x06)
                 {
                     St.clientID = Convert.ToString(readBuffer[1]);
@@ -555,26 +532,26 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                     St.networkID = Convert.ToString(readBuffer[3]);
                     // Bytes 4..6 form a 24-bit big-endian value. For example, 0x01 0x86 0xA0 gives
                     // 100000.
-                    frequency = (Convert.ToInt16(readBuffer[4]) << 16);
-                    frequency |= (Convert.ToInt16(readBuffer[5]) << 8);
-                    frequency |= Convert.ToInt16(readBuffer[6]);
+                    frequency = readBuffer[4] << 16;
+                    frequency |= readBuffer[5] << 8;
+                    frequency |= readBuffer[6];
                     St.clientFreq = Convert.ToString(frequency);
                     try
                     {
-                        St.cbRFEncrypt = Convert.ToInt16(readBuffer[7]);
-                        St.cbTempUnit = Convert.ToInt16(readBuffer[8]);
+                        St.cbRFEncrypt = readBuffer[7];
+                        St.cbTempUnit = readBuffer[8];
                     }
                     catch
                     {
                     }
                     // Bytes 9..10 form a 16-bit big-endian interval. For example, 0x00 0x3C gives
                     // 60.
-                    interval = (Convert.ToInt16(readBuffer[9]) << 8);
-                    interval |= Convert.ToInt16(readBuffer[10]);
+                    interval = readBuffer[9] << 8;
+                    interval |= readBuffer[10];
                     St.cbRFInterval = Convert.ToString(interval);
-                    St.yuzdeNokta = Convert.ToInt16(readBuffer[11]);
+                    St.yuzdeNokta = readBuffer[11];
                     // A humidity decimal count above 2 is stored as 0.
-                    St.yuzdeNoktaNem = Convert.ToInt16(readBuffer[12]) <= 2 ? Convert.ToInt16(readBuffer[12]) : 0;
+                    St.yuzdeNoktaNem = readBuffer[12] <= 2 ? readBuffer[12] : 0;
                     // Bytes 13 and 14 are the major and minor numbers. For example, 2 and 5 give
                     // "V2.5".
                     St.labelVersion = "V"+Convert.ToString(readBuffer[13]) + "." + Convert.ToString(readBuffer[14]);

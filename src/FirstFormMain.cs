@@ -408,12 +408,9 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             // At most ten passes over the port list before giving up.
             while (repeatCounter-- > 0)
             {
-                string[] ports = null;
-                int portCount = -1;
+                string[] ports = SerialPort.GetPortNames();
+                int portCount = ports.Length;
                 string strName = null;
-
-                ports = SerialPort.GetPortNames();
-                portCount = ports.Length;
                 // With no port listed this pass has nothing to probe.
                 if (portCount == 0)
                     continue;
@@ -424,13 +421,12 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
                     settings.PortOpened = false;
                     StClass.serialPort serial_port_Check = new StClass.serialPort();
                     byte[] wdata = new byte[1024];
-                    byte[] rdata = new byte[1024];
                     int wlen = 0;
                     // Three-byte probe frame sent to the candidate port.
                     wdata[wlen++] = 0x24;
                     wdata[wlen++] = 0x53;
                     wdata[wlen++] = 0x0A;
-                    rdata = serial_port_Check.deviceWriteRead(wdata, wlen);
+                    byte[] rdata = serial_port_Check.deviceWriteRead(wdata, wlen);
 
                     // The null check must come first. A first reply byte of 0x06 is the only
                     // answer this code takes as the device.
@@ -524,7 +520,7 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             imgPushButton.Visible = false;
             pnlUSBConnect.Visible = false;
             // The Back button appears only from the second step onward.
-            btnConnBefore.Visible = setBtnNumber > 0 ? true : false;
+            btnConnBefore.Visible = setBtnNumber > 0;
             // locationNumber starts at -50, so the first tick gives 20 and later ticks alternate
             // -20, 20. The hint image therefore moves down 20 and back up 20, bobbing in place
             // with no net drift.
