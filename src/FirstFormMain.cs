@@ -547,8 +547,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             }
             else if (setBtnNumber == 1)
             {
-                Bitmap back_3 = (Bitmap)resource.GetObject("Cihaz_02");
-                btnConnectGifControl.BackgroundImage = back_3;
+                Bitmap back = (Bitmap)resource.GetObject("Cihaz_02");
+                btnConnectGifControl.BackgroundImage = back;
                 imgPushButton.Visible = true;
                 lblConnectNumber.Text = "2. Adım";
                 imgPushButton.Location = new System.Drawing.Point(imgPushButton.Location.X + locationNumber, imgPushButton.Location.Y);
@@ -558,8 +558,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             }
             else if (setBtnNumber == 2)
             {
-                Bitmap back_2 = (Bitmap)resource.GetObject("PR_01");
-                btnConnectGifControl.BackgroundImage = back_2;
+                Bitmap back = (Bitmap)resource.GetObject("PR_01");
+                btnConnectGifControl.BackgroundImage = back;
                 pnlUSBConnect.Visible = true;
                 lblConnectNumber.Text = "3. Adım";
                 pnlUSBConnect.Location = new System.Drawing.Point(pnlUSBConnect.Location.X, pnlUSBConnect.Location.Y + locationNumber);
@@ -569,8 +569,8 @@ namespace VelnoRo.Customer.WinCloggerEthWifi.FirstForm
             }
             else if (setBtnNumber == 3)
             {
-                Bitmap back_2 = (Bitmap)resource.GetObject("PR_01");
-                btnConnectGifControl.BackgroundImage = back_2;
+                Bitmap back = (Bitmap)resource.GetObject("PR_01");
+                btnConnectGifControl.BackgroundImage = back;
                 lblConnectNumber.Text = "Bağlanıyor...";
                 btnConnNext.Visible = false;
                 picConnLoading.Visible = true;
